@@ -11,7 +11,6 @@ namespace Get_ipaddress_List
             //New API
             IPHostEntry hostEntry = Dns.GetHostEntry("");
             IPAddress[] addressList = hostEntry.AddressList;
-            int IPID = 0;
             // An empty address list prints nothing.
             for (int i = 0; i < addressList.Length; i++)
             {
@@ -21,7 +20,6 @@ namespace Get_ipaddress_List
                 // colon keeps only IPv4 addresses.
                 if ((IPTest.IndexOf(":") < 0)) // To remove IPV6 address
                 {
-                    IPID++;
                     System.Console.WriteLine(addressList[i].ToString());
                 }
             }
