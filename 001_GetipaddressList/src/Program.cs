@@ -15,10 +15,10 @@ namespace Get_ipaddress_List
             for (int i = 0; i < addressList.Length; i++)
             {
                 
-                string IPTest = addressList[i].ToString();
+                string addressText = addressList[i].ToString();
                 // IPv6 text always contains a colon and dotted IPv4 text never does, so a missing
                 // colon keeps only IPv4 addresses.
-                if ((IPTest.IndexOf(":") < 0)) // To remove IPV6 address
+                if ((addressText.IndexOf(":") < 0)) // To remove IPV6 address
                 {
                     System.Console.WriteLine(addressList[i].ToString());
                 }
